@@ -1,6 +1,5 @@
 using System;
 
-// Plays the engine's part: creates each accessory, flips its ownership and shows it.
 foreach (var arg in args)
 {
     var accessory = new AccessoryProperties { ID = int.Parse(arg) };
